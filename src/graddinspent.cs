@@ -4,24 +4,9 @@ using System.Web;
 using System.Collections;
 using System.Collections.Generic;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.BLFunc;
-using Ramco.VW.RT.ILBO;
-using Ramco.VW.RT.CTLBO;
-using Ramco.VW.RT.Web.Framework.Lite;
-using Ramco.VW.RT.Web.Framework;
-using Ramco.VW.RT.Web.Framework.Core;
-using Ramco.VW.RT.Abstraction;
-using Ramco.VW.RT.Web.Class;
 using System.Data.SqlClient;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Controls.Button;
-using Ramco.VW.RT.Web.Controls.Container;
-using Ramco.VW.RT.Web.Controls.DataGrid;
-using Ramco.VW.RT.Web.Controls.Label;
-using Ramco.VW.RT.Web.Controls.ComboBox;
-using Ramco.VW.RT.Web.Controls.TextBox;
-using Ramco.VW.RT.Web.Controls.MultipartTextBox;
 namespace graddinsp_
 {
 	/// <summary>
