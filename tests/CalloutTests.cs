@@ -23,6 +23,15 @@ namespace graddinsp_.Tests
             "graddinspmain", "graddinspent", "graddinspattrb", "graddinspparam", "graddinspsl", "graddinspsubpm"
         };
 
+        // The values that the host hands to every hook; xunit makes them anew for each test.
+        private Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+        private Hashtable htItems = new Hashtable();
+        private ISessionManager ISManager = new SessionManager();
+        private IMessage IMsg = new MessageList();
+        private IScreenObjectLauncher IHandler = null;
+        private IDataBroker IDBroker = null;
+        private bool bServiceResult = true;
+
         private static object Load(string sScreen)
         {
             return Assembly.Load("graddinsp").CreateInstance("graddinsp_." + sScreen);
@@ -48,9 +57,6 @@ namespace graddinsp_.Tests
         public void ScreenBuildingHooksLetTheHostGoOn(string sScreen)
         {
             IIlboCallOut hooks = (IIlboCallOut)Load(sScreen);
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            Hashtable htItems = new Hashtable();
-            ISessionManager ISManager = new SessionManager();
             IContext ISMContext = (IContext)hooks;
             Assert.True(hooks.Constructor_Start(ref htContextItems));
             Assert.True(hooks.Constructor_Start(ref htItems));
@@ -75,7 +81,6 @@ namespace graddinsp_.Tests
             object callout = Load(sScreen);
             IILBO ilbo = (IILBO)callout;
             IIlboCallOut hooks = (IIlboCallOut)callout;
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
             string sTabName = "hdr", sLinkID = "hdr", sDataItemName = "qty", sControlID = "btnsave", sVariable = "user";
             long nInstance = 1;
             XmlNode nodeScreenInfo = ScreenInfo();
@@ -101,14 +106,7 @@ namespace graddinsp_.Tests
             object callout = Load(sScreen);
             IILBO ilbo = (IILBO)callout;
             IIlboCallOut hooks = (IIlboCallOut)callout;
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            Hashtable htItems = new Hashtable();
-            ISessionManager ISManager = new SessionManager();
             IContext ISMContext = (IContext)callout;
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            bool bServiceResult = true;
             string sTargetURL, sServiceName = "btnsave_click", sTabName = "hdr";
 
             Assert.True(ilbo.PreProcess1() && ilbo.PreProcess2() && ilbo.PreProcess3());
@@ -137,8 +135,6 @@ namespace graddinsp_.Tests
             object callout = Load(sScreen);
             IContext context = (IContext)callout;
             IIlboCallOut hooks = (IIlboCallOut)callout;
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            Hashtable htItems = new Hashtable();
             string sContextName = "TabName";
             object sContextValue = "hdr";
 
@@ -154,8 +150,6 @@ namespace graddinsp_.Tests
         {
             object callout = Load(sScreen);
             IIlboCallOut hooks = (IIlboCallOut)callout;
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            Hashtable htItems = new Hashtable();
             Exception ex = new InvalidOperationException("service failed");
             string sControlID = "btnsave", sLinkID = "hdr", sDataItemName = "qty", sTabName = "hdr", sTargetURL;
             string sServiceName = "btnsave_click", sContextName = "TabName";
@@ -183,13 +177,7 @@ namespace graddinsp_.Tests
         {
             object callout = Load(sScreen);
             IIlboCallOut hooks = (IIlboCallOut)callout;
-            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            ISessionManager ISManager = new SessionManager();
             IContext ISMContext = (IContext)callout;
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            bool bServiceResult = true;
             AsyncCallback cb = result => { };
             VWRequestState reqState = new VWRequestState();
             IAsyncResult ar = System.Threading.Tasks.Task.FromResult(true);
