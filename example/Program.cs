@@ -39,11 +39,6 @@ namespace CalloutHost
             Assembly callouts = Assembly.Load("graddinsp");
             string[] screens = callouts.GetTypes().Where(t => typeof(IIlboCallOut).IsAssignableFrom(t)).Select(t => t.Name)
                 .OrderBy(n => n).ToArray();
-            if (args.Length < 4 || args.Skip(4).Any(a => a.IndexOf('.') < 1 || a.IndexOf('=') < a.IndexOf('.')))
-            {
-                Console.WriteLine("usage: CalloutHost screen tabname controlid eventname [linkid.dataitem=value ...]");
-                return 2;
-            }
             if (!screens.Contains(args[0]))
             {
                 Console.WriteLine("unknown screen \"" + args[0] + "\"; the screens are: " + string.Join(", ", screens));
