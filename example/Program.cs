@@ -39,6 +39,11 @@ namespace CalloutHost
             Assembly callouts = Assembly.Load("graddinsp");
             string[] screens = callouts.GetTypes().Where(t => typeof(IIlboCallOut).IsAssignableFrom(t)).Select(t => t.Name)
                 .OrderBy(n => n).ToArray();
+            if (args.Length < 4)
+            {
+                Console.WriteLine("give the screen, the tab, the task's control id and event name, then linkid.dataitem=value items");
+                return 1;
+            }
             if (!screens.Contains(args[0]))
             {
                 Console.WriteLine("unknown screen \"" + args[0] + "\"; the screens are: " + string.Join(", ", screens));

@@ -249,12 +249,13 @@ namespace graddinsp_.Tests
         }
 
         [Fact]
-        public void ExampleRefusesAScreenThatIsNotOneOfTheSix()
+        public void ExampleRefusesAnUnknownScreenOrTooFewArguments()
         {
             StringWriter output = new StringWriter();
             Assert.NotEqual(0, RunExample(output, "graddinspnone", "hdr", "btnsave", "click"));
             Assert.Equal("unknown screen \"graddinspnone\"; the screens are: graddinspattrb, graddinspent, graddinspmain, "
                 + "graddinspparam, graddinspsl, graddinspsubpm", output.ToString().Trim());
+            Assert.Equal(1, RunExample(new StringWriter(), "graddinspmain"));
         }
     }
 }
