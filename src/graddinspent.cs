@@ -2296,7 +2296,7 @@ namespace graddinsp_
 				// last two arguments are fixed values that every hook shares.
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception ex1)
+			catch (Exception)
 			{
 				///// Do not throw error for error logging failure.
 			}
